@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+[System.Xml.Serialization.XmlRootAttribute("BankReconDownloadRs", Namespace="http://www.galdatec.com", IsNullable=false)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public partial class BankReconDownloadRs_Type {
+    
+    private System.DateTime prcDtField;
+    
+    [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+    public System.DateTime PrcDt {
+        get {
+            return this.prcDtField;
+        }
+        set {
+            this.prcDtField = value;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.galdatec.com")]
+[System.Xml.Serialization.XmlRootAttribute("FuncDtls", Namespace = "http://www.galdatec.com", IsNullable = false)]
+public class FuncRecRestrict_Type : FuncRec_Type {
+}

@@ -1,0 +1,40 @@
+#pragma warning disable 1591
+
+namespace Generated__TTT.MscllnsFundXferMsgGenerator
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+    [System.Xml.Serialization.XmlRootAttribute("DataMapngRsInfo", Namespace="http://www.galdatec.com", IsNullable=false)]
+    public class DataMapngRsInfo_Type {
+        
+        private string targValField;
+        
+        private string mapngStatusField;
+        
+        public string TargVal {
+            get {
+                return this.targValField;
+            }
+            set {
+                this.targValField = value;
+            }
+        }
+        
+        public string MapngStatus {
+            get {
+                return this.mapngStatusField;
+            }
+            set {
+                this.mapngStatusField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,25 @@
+namespace MscllnsFundXferMsgGenerator {
+    using System.Xml.Serialization;
+
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.bank.example")]
+    [System.Xml.Serialization.XmlRootAttribute("BKFGrpsList", Namespace="http://www.bank.example", IsNullable=false)]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GrpsList_Type {
+        
+        private GrpInfo_Type[] grpInfoField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("GrpInfo")]
+        public GrpInfo_Type[] GrpInfo {
+            get {
+                return this.grpInfoField;
+            }
+            set {
+                this.grpInfoField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,112 @@
+using System.Xml.Serialization;
+
+namespace MscllnsFundXferMsgGenerator
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.galdatec.com")]
+    [System.Xml.Serialization.XmlRootAttribute("PDMSFileAttchmnt", Namespace = "http://www.galdatec.com", IsNullable = false)]
+    public class PDMSFileAttchmnt_Type
+    {
+
+        private string fileAttchmntIdField;
+
+        private string attchmntTypeField;
+
+        private string attchmntTypeDescField;
+
+        private string eCMRefField;
+
+        private string attchmntURLField;
+
+        private string attchmntCmmntField;
+
+        private object attchmntOperationField;
+
+        public string FileAttchmntId
+        {
+            get
+            {
+                return this.fileAttchmntIdField;
+            }
+            set
+            {
+                this.fileAttchmntIdField = value;
+            }
+        }
+
+        public string AttchmntType
+        {
+            get
+            {
+                return this.attchmntTypeField;
+            }
+            set
+            {
+                this.attchmntTypeField = value;
+            }
+        }
+
+        public string AttchmntTypeDesc
+        {
+            get
+            {
+                return this.attchmntTypeDescField;
+            }
+            set
+            {
+                this.attchmntTypeDescField = value;
+            }
+        }
+
+        public string ECMRef
+        {
+            get
+            {
+                return this.eCMRefField;
+            }
+            set
+            {
+                this.eCMRefField = value;
+            }
+        }
+
+        public string AttchmntURL
+        {
+            get
+            {
+                return this.attchmntURLField;
+            }
+            set
+            {
+                this.attchmntURLField = value;
+            }
+        }
+
+        public string AttchmntCmmnt
+        {
+            get
+            {
+                return this.attchmntCmmntField;
+            }
+            set
+            {
+                this.attchmntCmmntField = value;
+            }
+        }
+
+        public object AttchmntOperation
+        {
+            get
+            {
+                return this.attchmntOperationField;
+            }
+            set
+            {
+                this.attchmntOperationField = value;
+            }
+        }
+    }
+}

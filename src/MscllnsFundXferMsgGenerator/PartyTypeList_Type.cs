@@ -1,0 +1,29 @@
+using System.Xml.Serialization;
+
+namespace MscllnsFundXferMsgGenerator
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.galdatec.com")]
+    [System.Xml.Serialization.XmlRootAttribute("PartyTypeList", Namespace = "http://www.galdatec.com", IsNullable = false)]
+    public class PartyTypeList_Type
+    {
+
+        private string[] partyTypeCodeField;
+
+        [System.Xml.Serialization.XmlElementAttribute("PartyTypeCode")]
+        public string[] PartyTypeCode
+        {
+            get
+            {
+                return this.partyTypeCodeField;
+            }
+            set
+            {
+                this.partyTypeCodeField = value;
+            }
+        }
+    }
+}

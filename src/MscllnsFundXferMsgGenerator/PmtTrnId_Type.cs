@@ -1,0 +1,34 @@
+namespace MscllnsFundXferMsgGenerator {
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.bank.example")]
+    [System.Xml.Serialization.XmlRootAttribute("PmtTrnId", Namespace="http://www.bank.example", IsNullable=false)]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class PmtTrnId_Type {
+        
+        private string pmtIdField;
+        
+        private string pmtIdTypeField;
+        
+        public string PmtId {
+            get {
+                return this.pmtIdField;
+            }
+            set {
+                this.pmtIdField = value;
+            }
+        }
+        
+        public string PmtIdType {
+            get {
+                return this.pmtIdTypeField;
+            }
+            set {
+                this.pmtIdTypeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+[System.Xml.Serialization.XmlRootAttribute("PartyRMNotes", Namespace="http://www.galdatec.com", IsNullable=false)]
+public class PartyRMNotes_Type {
+    
+    private PartyRMNoteRec_Type[] partyRMNoteField;
+    
+    [System.Xml.Serialization.XmlElementAttribute("PartyRMNote")]
+    public PartyRMNoteRec_Type[] PartyRMNote {
+        get {
+            return this.partyRMNoteField;
+        }
+        set {
+            this.partyRMNoteField = value;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace SADAdMessagesGenerator.Entity.SADAdMsgs
+{
+
+    using System.Xml.Serialization;
+
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+    [System.Xml.Serialization.XmlRootAttribute("BenAccessInfo", Namespace="http://www.galdatec.com", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BenAccessInfo_Type {
+    
+        private string benCodeField;
+    
+        private Flg_Type benAccessField;
+    
+        public string BenCode {
+            get {
+                return this.benCodeField;
+            }
+            set {
+                this.benCodeField = value;
+            }
+        }
+    
+        public Flg_Type BenAccess {
+            get {
+                return this.benAccessField;
+            }
+            set {
+                this.benAccessField = value;
+            }
+        }
+    }
+}
