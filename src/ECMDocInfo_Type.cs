@@ -85,3 +85,32 @@ public class ECMDocInfo_Type {
         }
     }
 }
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com", IncludeInSchema=false)]
+public enum ItemsChoiceType4 {
+    
+    /// <remarks/>
+    IdentityBy,
+    
+    /// <remarks/>
+    DocName,
+    
+    /// <remarks/>
+    IdentityVal,
+}
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com", IncludeInSchema=false)]
+public enum ItemChoiceType3 {
+    
+    /// <remarks/>
+    Content,
+    
+    /// <remarks/>
+    FilePathName,
+}

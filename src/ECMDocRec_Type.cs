@@ -87,3 +87,16 @@ public class ECMDocRec_Type {
         }
     }
 }
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.bank.example", IncludeInSchema=false)]
+public enum ItemChoiceType4 {
+    
+    /// <remarks/>
+    Content,
+    
+    /// <remarks/>
+    FilePathName,
+}

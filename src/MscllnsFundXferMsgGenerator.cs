@@ -1561,7 +1561,7 @@ public class Variable_Type {
     
     private string nameField;
     
-    private Val valField;
+    private Val_Type valField;
     
     public string Name {
         get {
@@ -1572,7 +1572,7 @@ public class Variable_Type {
         }
     }
     
-    public Val Val {
+    public Val_Type Val {
         get {
             return this.valField;
         }

@@ -52,3 +52,34 @@ public class NameDtls_Type
         set => this.unformattedNameEnField = value;
     }
 }
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com", IncludeInSchema=false)]
+public enum ItemsChoiceType2 {
+    
+    /// <remarks/>
+    FirstNameAr,
+    
+    /// <remarks/>
+    FirstNameEn,
+    
+    /// <remarks/>
+    SecondNameEn,
+    
+    /// <remarks/>
+    ThirdNameAr,
+    
+    /// <remarks/>
+    ThirdNameEn,
+    
+    /// <remarks/>
+    FamilyNameAr,
+    
+    /// <remarks/>
+    SecondNameAr,
+    
+    /// <remarks/>
+    FamilyNameEn,
+}

@@ -655,3 +655,34 @@ public class PartyRelateRec_Type {
         }
     }
 }
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com", IncludeInSchema=false)]
+public enum ItemsChoiceType5 {
+    
+    /// <remarks/>
+    BirthDtHjr,
+    
+    /// <remarks/>
+    Gender,
+    
+    /// <remarks/>
+    PersonFatherName,
+    
+    /// <remarks/>
+    OrgName,
+    
+    /// <remarks/>
+    PersonFirstName,
+    
+    /// <remarks/>
+    PersonGrandFatherName,
+    
+    /// <remarks/>
+    PersonFamilyName,
+    
+    /// <remarks/>
+    BirthDt,
+}

@@ -480,6 +480,22 @@ namespace ConsoleApplication1 {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com", IncludeInSchema=false)]
+    public enum ItemChoiceType5 {
+        
+        /// <remarks/>
+        AMLListId,
+        
+        /// <remarks/>
+        AMLCategoryId,
+        
+        /// <remarks/>
+        FuncId,
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]

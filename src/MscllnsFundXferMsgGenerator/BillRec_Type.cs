@@ -46,4 +46,44 @@ namespace MscllnsFundXferMsgGenerator {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.bank.example", IncludeInSchema=false)]
+    public enum ItemsChoiceType1 {
+        
+        /// <remarks/>
+        BillDtls,
+        
+        /// <remarks/>
+        BillInfo,
+        
+        /// <remarks/>
+        BillPmtStatus,
+        
+        /// <remarks/>
+        BillProf,
+        
+        /// <remarks/>
+        BillStatusCode,
+        
+        /// <remarks/>
+        DispLabel,
+        
+        /// <remarks/>
+        ExactPmtRq,
+        
+        /// <remarks/>
+        IsSubUsrEnabled,
+        
+        /// <remarks/>
+        Msg,
+        
+        /// <remarks/>
+        POI,
+        
+        /// <remarks/>
+        SupercedeBillNum,
+    }
 }

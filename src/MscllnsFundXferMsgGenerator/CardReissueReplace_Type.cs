@@ -101,4 +101,17 @@ namespace MscllnsFundXferMsgGenerator {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.bank.example", IncludeInSchema=false)]
+    public enum ItemChoiceType1 {
+        
+        /// <remarks/>
+        CardPIN,
+        
+        /// <remarks/>
+        CardPINDeliveryBranchId,
+    }
 }

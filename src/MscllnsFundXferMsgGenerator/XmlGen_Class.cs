@@ -484,6 +484,31 @@ namespace MscllnsFundXferMsgGenerator {
         }
     }
     
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com", IncludeInSchema=false)]
+    public enum ItemChoiceType {
+        
+        /// <remarks/>
+        GaldatecId,
+        
+        /// <remarks/>
+        CIF,
+        
+        /// <remarks/>
+        AcctId,
+        
+        /// <remarks/>
+        CardId,
+        
+        /// <remarks/>
+        POI,
+        
+        /// <remarks/>
+        SysSbscrptnId,
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
@@ -1424,5 +1449,30 @@ namespace MscllnsFundXferMsgGenerator {
                 this.countryCodeField = value;
             }
         }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com", IncludeInSchema=false)]
+    public enum ItemsChoiceType {
+        
+        /// <remarks/>
+        AddrField1Ar,
+        
+        /// <remarks/>
+        AddrField1En,
+        
+        /// <remarks/>
+        AddrField2Ar,
+        
+        /// <remarks/>
+        AddrField2En,
+        
+        /// <remarks/>
+        StateCityAr,
+        
+        /// <remarks/>
+        StateCityEn,
     }
 }

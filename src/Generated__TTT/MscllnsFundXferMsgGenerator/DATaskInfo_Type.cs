@@ -140,6 +140,19 @@ namespace Generated__TTT.MscllnsFundXferMsgGenerator
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com", IncludeInSchema=false)]
+    public enum ItemChoiceType2 {
+        
+        /// <remarks/>
+        BKFUsrId,
+        
+        /// <remarks/>
+        UsrId,
+    }
 }
 
 #pragma warning restore 1591

@@ -64,6 +64,25 @@ namespace Generated__TTT.MscllnsFundXferMsgGenerator
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com", IncludeInSchema=false)]
+    public enum ItemsChoiceType3 {
+        
+        /// <remarks/>
+        MapngId,
+        
+        /// <remarks/>
+        SrcObj1,
+        
+        /// <remarks/>
+        SrcObj2,
+        
+        /// <remarks/>
+        TargObj,
+    }
 }
 
 #pragma warning restore 1591

@@ -1,0 +1,22 @@
+namespace EvlevexCommLibrary {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+    public enum AMLFieldName_Type {
+        
+        /// <remarks/>
+        Name,
+        
+        /// <remarks/>
+        Nationality,
+        
+        /// <remarks/>
+        BirthDt,
+        
+        /// <remarks/>
+        POI,
+    }
+}

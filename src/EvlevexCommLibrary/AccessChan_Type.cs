@@ -1,0 +1,25 @@
+namespace EvlevexCommLibrary {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+    public enum AccessChan_Type {
+        
+        /// <remarks/>
+        ATM,
+        
+        /// <remarks/>
+        Branch,
+        
+        /// <remarks/>
+        Internet,
+        
+        /// <remarks/>
+        IVR,
+        
+        /// <remarks/>
+        Mobile,
+    }
+}

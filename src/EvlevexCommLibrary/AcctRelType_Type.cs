@@ -1,0 +1,19 @@
+namespace EvlevexCommLibrary {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+    public enum AcctRelType_Type {
+        
+        /// <remarks/>
+        Primary,
+        
+        /// <remarks/>
+        Joint,
+        
+        /// <remarks/>
+        Authorized,
+    }
+}

@@ -1,0 +1,36 @@
+namespace EvlevexCommLibrary {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+    public partial class CurAmt_Type {
+        
+        private decimal amtField;
+        
+        private string curCodeField;
+        
+        /// <remarks/>
+        public decimal Amt {
+            get {
+                return this.amtField;
+            }
+            set {
+                this.amtField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string CurCode {
+            get {
+                return this.curCodeField;
+            }
+            set {
+                this.curCodeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace EvlevexCommLibrary {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+    public enum OfficialIdType_Type {
+        
+        /// <remarks/>
+        NationalId,
+        
+        /// <remarks/>
+        Iqama,
+        
+        /// <remarks/>
+        Passport,
+        
+        /// <remarks/>
+        CR,
+    }
+}
