@@ -14,7 +14,8 @@ internal static class Message
         var serializer = new XmlSerializer(typeof(T));
         var writer = new StringWriter();
         serializer.Serialize(writer, message);
-        xml = XElement.Parse(writer.ToString());
-        return (T)serializer.Deserialize(new StringReader(writer.ToString()));
+        var text = writer.ToString();
+        xml = XElement.Parse(text);
+        return (T)serializer.Deserialize(new StringReader(text));
     }
 }

@@ -10,9 +10,10 @@ public class RootClassesTests
     public void EveryRootClassWritesAndReadsBack()
     {
         var roots = typeof(EvlevexCommLibrary.CurAmt_Type).Assembly.GetExportedTypes()
-            .Where(t => t.IsClass && !t.IsAbstract && t.IsDefined(typeof(XmlRootAttribute), false));
+            .Where(t => t.IsClass && !t.IsAbstract && t.IsDefined(typeof(XmlRootAttribute), false))
+            .ToList();
         var failures = roots.Select(Check).Where(f => f != null).ToList();
-        Assert.True(roots.Any());
+        Assert.NotEmpty(roots);
         Assert.True(failures.Count == 0, string.Join(Environment.NewLine, failures));
     }
 
