@@ -54,7 +54,7 @@ public class eTradeOrdInfo_Type {
     
     private bool ordDtFieldSpecified;
     
-    private System.DateTime ordDtHjrField;
+    private string ordDtHjrField;
     
     private bool ordDtHjrFieldSpecified;
     
@@ -287,8 +287,7 @@ public class eTradeOrdInfo_Type {
         }
     }
     
-    [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-    public System.DateTime OrdDtHjr {
+    public string OrdDtHjr {
         get {
             return this.ordDtHjrField;
         }

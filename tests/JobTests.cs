@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Xml.Linq;
+using System.Xml.Serialization;
 using ConsoleApplication1;
 using ELVEDORTagAPI.MsclinesFundXferMsgGenerator;
 using Evlevex.ECom.Ws.LorvonexUselessServices;
@@ -411,6 +412,11 @@ public class JobTests
         Assert.Equal("32.1", orderXml.Element(Galdatec + "CurAmt").Element(Galdatec + "Amt").Value);
         Assert.Equal(32.1m, order.CurAmt.Amt);
         Assert.Equal(Flg_Type.Y, order.MrktAuthrzd);
+
+        // A Hijri order date has days that no Gregorian month of the same number has (30 Safar).
+        var hijriXml = new XElement(Galdatec + "eTradeOrdInfo", new XElement(Galdatec + "OrdDtHjr", "1446-02-30"));
+        var hijri = (eTradeOrdInfo_Type)new XmlSerializer(typeof(eTradeOrdInfo_Type)).Deserialize(hijriXml.CreateReader());
+        Assert.Equal("1446-02-30", RoundTrip(hijri, out _).OrdDtHjr);
 
         var ipo = RoundTrip(new IPOSbscrptnRec_Type { IssId = "I1", IssType = IssType_Type.Rights, IssTypeSpecified = true }, out var ipoXml);
 
