@@ -19,8 +19,8 @@ using SADAdMessagesGenerator.Entity.SADAdMsgs;
 using Xunit;
 using static Message;
 
-// One test for each message family of ../shared/jobs.md: a message written with XmlSerializer and read back.
-public class JobTests
+// One test for each message family: a message written with XmlSerializer and read back.
+public class MessageFamilyTests
 {
     private static string[] Names(XElement parent) => parent.Elements().Select(e => e.Name.LocalName).ToArray();
 
